@@ -1,0 +1,11 @@
+namespace Api.Core.Email.Models.FluentEmail
+{
+    /// <inheritdoc />
+    /// <summary>
+    /// Email server AG options
+    /// </summary>
+    public class SmtpOptionsAg : SmtpOptionsBase
+    {
+
+    }
+}
