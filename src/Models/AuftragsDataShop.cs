@@ -1,0 +1,9 @@
+namespace Api.Core.Models
+{
+    /// <summary>
+    /// Order placed in the shop, kept by <see cref="T:Api.Core.Email.Models.FluentEmail.OrderExceptionModel"/>.
+    /// </summary>
+    public class AuftragsDataShop
+    {
+    }
+}
