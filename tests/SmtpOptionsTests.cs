@@ -1,4 +1,3 @@
-using Api.Core.Email.Models.FluentEmail;
 using MailKit.Security;
 using Xunit;
 
