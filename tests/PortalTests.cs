@@ -20,6 +20,9 @@ namespace Api.Core.Email.Models.FluentEmail.Tests
             Assert.Equal("100%", bars.Breite2);
             Assert.Equal("0%", bars.Breite3);
             Assert.Equal((DateTime.Now.Year - 1).ToString(CultureInfo.InvariantCulture), bars.Bezeichner2);
+
+            var large = new UmsatzBezeichner(new KundenUmsatz { UmsatzJahr = 30000000, UmsatzJahrM1 = 60000000 });
+            Assert.Equal("50%", large.Breite1);
         }
 
         [Fact]

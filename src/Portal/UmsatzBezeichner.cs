@@ -42,9 +42,9 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
             {
                 int max;
 
-                // Current year plus the number of last month. Example: in March 2024 this gives
-                // "2024 bis 2".
-                Bezeichner1 = $"{(DateTime.Now.Year).ToString(CultureInfo.InvariantCulture)} bis {DateTime.Now.AddMonths(-1).Month}";
+                // Year and number of last month. Example: in March 2024 this gives "2024 bis 2",
+                // in January 2024 "2023 bis 12".
+                Bezeichner1 = $"{(DateTime.Now.AddMonths(-1).Year).ToString(CultureInfo.InvariantCulture)} bis {DateTime.Now.AddMonths(-1).Month}";
 
                 Bezeichner2 = DateTime.Now.AddYears(-1).Year.ToString(CultureInfo.InvariantCulture);
                 Bezeichner3 = DateTime.Now.AddYears(-2).Year.ToString(CultureInfo.InvariantCulture);
@@ -56,13 +56,14 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
                 max = Maximum(new List<int>() { (int)umsatz.UmsatzJahr, (int)umsatz.UmsatzJahrM1, (int)umsatz.UmsatzJahrM2, (int)umsatz.UmsatzJahrM3, (int)umsatz.UmsatzJahrM4 }
                               .ToArray());
 
-                // Integer division. Example: 750 against a maximum of 1000 gives "75%". A maximum
-                // of zero throws DivideByZeroException, and the catch then clears all fields.
-                Breite1 = $"{((int)umsatz.UmsatzJahr * 100 / max).ToString(CultureInfo.InvariantCulture)}%";
-                Breite2 = $"{((int)umsatz.UmsatzJahrM1 * 100 / max).ToString(CultureInfo.InvariantCulture)}%";
-                Breite3 = $"{((int)umsatz.UmsatzJahrM2 * 100 / max).ToString(CultureInfo.InvariantCulture)}%";
-                Breite4 = $"{((int)umsatz.UmsatzJahrM3 * 100 / max).ToString(CultureInfo.InvariantCulture)}%";
-                Breite5 = $"{((int)umsatz.UmsatzJahrM4 * 100 / max).ToString(CultureInfo.InvariantCulture)}%";
+                // Integer division, in long so that large revenue does not overflow. Example: 750
+                // against a maximum of 1000 gives "75%". A maximum of zero throws
+                // DivideByZeroException, and the catch then clears all fields.
+                Breite1 = $"{((int)umsatz.UmsatzJahr * 100L / max).ToString(CultureInfo.InvariantCulture)}%";
+                Breite2 = $"{((int)umsatz.UmsatzJahrM1 * 100L / max).ToString(CultureInfo.InvariantCulture)}%";
+                Breite3 = $"{((int)umsatz.UmsatzJahrM2 * 100L / max).ToString(CultureInfo.InvariantCulture)}%";
+                Breite4 = $"{((int)umsatz.UmsatzJahrM3 * 100L / max).ToString(CultureInfo.InvariantCulture)}%";
+                Breite5 = $"{((int)umsatz.UmsatzJahrM4 * 100L / max).ToString(CultureInfo.InvariantCulture)}%";
             }
             catch (Exception)
             {
