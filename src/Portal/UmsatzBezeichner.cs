@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using System.Runtime.Serialization;
@@ -40,11 +39,9 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
         {
             try
             {
-                int max;
-
                 // Year and number of last month. Example: in March 2024 this gives "2024 bis 2",
                 // in January 2024 "2023 bis 12".
-                Bezeichner1 = $"{(DateTime.Now.AddMonths(-1).Year).ToString(CultureInfo.InvariantCulture)} bis {DateTime.Now.AddMonths(-1).Month}";
+                Bezeichner1 = $"{DateTime.Now.AddMonths(-1).Year.ToString(CultureInfo.InvariantCulture)} bis {DateTime.Now.AddMonths(-1).Month}";
 
                 Bezeichner2 = DateTime.Now.AddYears(-1).Year.ToString(CultureInfo.InvariantCulture);
                 Bezeichner3 = DateTime.Now.AddYears(-2).Year.ToString(CultureInfo.InvariantCulture);
@@ -53,8 +50,7 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
 
                 // Values are cast to int, so fractions are dropped before the maximum and the
                 // percentages are worked out.
-                max = Maximum(new List<int>() { (int)umsatz.UmsatzJahr, (int)umsatz.UmsatzJahrM1, (int)umsatz.UmsatzJahrM2, (int)umsatz.UmsatzJahrM3, (int)umsatz.UmsatzJahrM4 }
-                              .ToArray());
+                int max = Maximum((int)umsatz.UmsatzJahr, (int)umsatz.UmsatzJahrM1, (int)umsatz.UmsatzJahrM2, (int)umsatz.UmsatzJahrM3, (int)umsatz.UmsatzJahrM4);
 
                 // Integer division, in long so that large revenue does not overflow. Example: 750
                 // against a maximum of 1000 gives "75%". A maximum of zero throws
