@@ -27,7 +27,7 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
                 // Recomputed in both setters so the result does not depend on which one is set
                 // first. Example: 1000 inhabitants over 3.0 km² gives ceil(333.33) = 334. If
                 // either value is zero or less, the previous result stays.
-                if (_einwohner > 0 & _flaeche > 0) EinwohnerProKm = (int)Math.Ceiling(_einwohner / _flaeche);
+                if (_einwohner > 0 && _flaeche > 0) EinwohnerProKm = (int)Math.Ceiling(_einwohner / _flaeche);
             }
         }
 
@@ -38,7 +38,7 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
             set
             {
                 _flaeche = value;
-                if (_einwohner > 0 & _flaeche > 0) EinwohnerProKm = (int)Math.Ceiling(_einwohner / _flaeche);
+                if (_einwohner > 0 && _flaeche > 0) EinwohnerProKm = (int)Math.Ceiling(_einwohner / _flaeche);
             }
         }
 
