@@ -11,7 +11,7 @@ namespace Api.Core.Email.Models.FluentEmail
     public class ExceptionModel
     {
         /// <summary>
-        /// constructs new instance of <see cref="T:Api.Core.Email.Models.FluentEmail.ExceptionModel"/>
+        /// constructs new instance of <see cref="ExceptionModel"/>
         /// </summary>
         /// <param name="ex">exception which had occured</param>
         public ExceptionModel(Exception ex)

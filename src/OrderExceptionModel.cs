@@ -6,7 +6,7 @@ namespace Api.Core.Email.Models.FluentEmail
     public class OrderExceptionModel : ExceptionModel
     {
         /// <summary>
-        /// construct new instance of <see cref="T:Api.Core.Email.Models.FluentEmail.OrderExceptionModel"/>
+        /// construct new instance of <see cref="OrderExceptionModel"/>
         /// </summary>
         /// <param name="ex">exception</param>
         /// <param name="auf">order</param>

@@ -1,7 +1,7 @@
 namespace Api.Core.Models
 {
     /// <summary>
-    /// Order placed in the shop, kept by <see cref="T:Api.Core.Email.Models.FluentEmail.OrderExceptionModel"/>.
+    /// Order placed in the shop, kept by <see cref="Api.Core.Email.Models.FluentEmail.OrderExceptionModel"/>.
     /// </summary>
     public class AuftragsDataShop
     {
