@@ -41,7 +41,8 @@ namespace Api.Core.Email.Models.FluentEmail.Portal
             {
                 // Year and number of last month. Example: in March 2024 this gives "2024 bis 2",
                 // in January 2024 "2023 bis 12".
-                Bezeichner1 = $"{DateTime.Now.AddMonths(-1).Year.ToString(CultureInfo.InvariantCulture)} bis {DateTime.Now.AddMonths(-1).Month}";
+                var lastMonth = DateTime.Now.AddMonths(-1);
+                Bezeichner1 = $"{lastMonth.Year.ToString(CultureInfo.InvariantCulture)} bis {lastMonth.Month}";
 
                 Bezeichner2 = DateTime.Now.AddYears(-1).Year.ToString(CultureInfo.InvariantCulture);
                 Bezeichner3 = DateTime.Now.AddYears(-2).Year.ToString(CultureInfo.InvariantCulture);
